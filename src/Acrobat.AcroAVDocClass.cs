@@ -59,6 +59,7 @@ namespace Acrobat
         /// call's own result.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(1)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Open([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szFullPath, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szTempTitle);
         
         /// <summary>
@@ -67,25 +68,31 @@ namespace Acrobat
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(2)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern global::System.Object GetPDDoc();
         
         [global::System.Runtime.InteropServices.DispId(3)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern global::System.Object GetAVPageView();
         
         [global::System.Runtime.InteropServices.DispId(4)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetViewMode([global::System.Runtime.InteropServices.InAttribute()] int nType);
         
         /// <summary>
         /// The three options are int flags, not bools, so pass 0 for false and non-zero for true.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(5)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool FindText([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szText, [global::System.Runtime.InteropServices.InAttribute()] int bCaseSensitive, [global::System.Runtime.InteropServices.InAttribute()] int bWholeWordsOnly, [global::System.Runtime.InteropServices.InAttribute()] int bReset);
         
         [global::System.Runtime.InteropServices.DispId(6)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Close([global::System.Runtime.InteropServices.InAttribute()] int bNoSave);
         
         [global::System.Runtime.InteropServices.DispId(7)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int GetViewMode();
         
         /// <summary>
@@ -93,12 +100,15 @@ namespace Acrobat
         /// non-zero convention as FindText.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(8)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool PrintPages([global::System.Runtime.InteropServices.InAttribute()] int nFirstPage, [global::System.Runtime.InteropServices.InAttribute()] int nLastPage, [global::System.Runtime.InteropServices.InAttribute()] int nPSLevel, [global::System.Runtime.InteropServices.InAttribute()] int bBinaryOk, [global::System.Runtime.InteropServices.InAttribute()] int bShrinkToFit);
         
         [global::System.Runtime.InteropServices.DispId(9)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool ClearSelection();
         
         [global::System.Runtime.InteropServices.DispId(10)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool BringToFront();
         
         /// <summary>
@@ -106,12 +116,15 @@ namespace Acrobat
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(11)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetTitle();
         
         [global::System.Runtime.InteropServices.DispId(12)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Maximize([global::System.Runtime.InteropServices.InAttribute()] int vbMaximize);
         
         [global::System.Runtime.InteropServices.DispId(13)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetTitle([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szTitle);
         
         /// <summary>
@@ -120,6 +133,7 @@ namespace Acrobat
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(14)]
         [global::System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool OpenInWindow([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szFullPath, [global::System.Runtime.InteropServices.InAttribute()] short hWnd);
         
         /// <summary>
@@ -127,22 +141,27 @@ namespace Acrobat
         /// what kind of object it is.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(15)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetTextSelection([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object iAcroPDTextSelect);
         
         [global::System.Runtime.InteropServices.DispId(16)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool ShowTextSelect();
         
         /// <summary>
         /// The rectangle crosses as an IDispatch object, and GetFrame returns one in the same form.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(17)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetFrame([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object rect);
         
         [global::System.Runtime.InteropServices.DispId(18)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetFrame();
         
         [global::System.Runtime.InteropServices.DispId(19)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool IsValid();
         
         /// <summary>
@@ -150,12 +169,14 @@ namespace Acrobat
         /// call. For example, (short)AVZoomType.AVZoomFitWidth is 2.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(20)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool OpenInWindowEx([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szFullPath, [global::System.Runtime.InteropServices.InAttribute()] int hWnd, [global::System.Runtime.InteropServices.InAttribute()] int openFlgs, [global::System.Runtime.InteropServices.InAttribute()] int UseOpenParams, [global::System.Runtime.InteropServices.InAttribute()] int pgNum, [global::System.Runtime.InteropServices.InAttribute()] short pageMode, [global::System.Runtime.InteropServices.InAttribute()] short ZoomType, [global::System.Runtime.InteropServices.InAttribute()] int Zoom, [global::System.Runtime.InteropServices.InAttribute()] short Top, [global::System.Runtime.InteropServices.InAttribute()] short Left);
         
         /// <summary>
         /// Takes the same parameters as PrintPages.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(21)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool PrintPagesSilent([global::System.Runtime.InteropServices.InAttribute()] int nFirstPage, [global::System.Runtime.InteropServices.InAttribute()] int nLastPage, [global::System.Runtime.InteropServices.InAttribute()] int nPSLevel, [global::System.Runtime.InteropServices.InAttribute()] int bBinaryOk, [global::System.Runtime.InteropServices.InAttribute()] int bShrinkToFit);
         
         /// <summary>
@@ -163,9 +184,11 @@ namespace Acrobat
         /// non-zero convention.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(22)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool PrintPagesEx([global::System.Runtime.InteropServices.InAttribute()] int nFirstPage, [global::System.Runtime.InteropServices.InAttribute()] int nLastPage, [global::System.Runtime.InteropServices.InAttribute()] int nPSLevel, [global::System.Runtime.InteropServices.InAttribute()] int bBinaryOk, [global::System.Runtime.InteropServices.InAttribute()] int bShrinkToFit, [global::System.Runtime.InteropServices.InAttribute()] int bReverse, [global::System.Runtime.InteropServices.InAttribute()] int bFarEastFontOpt, [global::System.Runtime.InteropServices.InAttribute()] int bEmitHalftones, [global::System.Runtime.InteropServices.InAttribute()] int iPageOption);
         
         [global::System.Runtime.InteropServices.DispId(23)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool PrintPagesSilentEx([global::System.Runtime.InteropServices.InAttribute()] int nFirstPage, [global::System.Runtime.InteropServices.InAttribute()] int nLastPage, [global::System.Runtime.InteropServices.InAttribute()] int nPSLevel, [global::System.Runtime.InteropServices.InAttribute()] int bBinaryOk, [global::System.Runtime.InteropServices.InAttribute()] int bShrinkToFit, [global::System.Runtime.InteropServices.InAttribute()] int bReverse, [global::System.Runtime.InteropServices.InAttribute()] int bFarEastFontOpt, [global::System.Runtime.InteropServices.InAttribute()] int bEmitHalftones, [global::System.Runtime.InteropServices.InAttribute()] int iPageOption);
         
         /// <summary>
@@ -173,6 +196,7 @@ namespace Acrobat
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(24)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetParentPDDoc();
     }
 }

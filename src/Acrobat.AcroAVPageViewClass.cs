@@ -16,6 +16,7 @@ namespace Acrobat
         /// members through the implemented interfaces or through this class directly.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(1)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool GoTo([global::System.Runtime.InteropServices.InAttribute()] int nPage);
         
         /// <summary>
@@ -23,24 +24,30 @@ namespace Acrobat
         /// AVZoomType value cast to short.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(2)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool ZoomTo([global::System.Runtime.InteropServices.InAttribute()] short nType, [global::System.Runtime.InteropServices.InAttribute()] short nScale);
         
         /// <summary>
         /// Coordinates are 16-bit, so values outside -32768..32767 need handling before the cast.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(3)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool ScrollTo([global::System.Runtime.InteropServices.InAttribute()] short nX, [global::System.Runtime.InteropServices.InAttribute()] short nY);
         
         [global::System.Runtime.InteropServices.DispId(4)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool ReadPageUp();
         
         [global::System.Runtime.InteropServices.DispId(5)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool ReadPageDown();
         
         [global::System.Runtime.InteropServices.DispId(6)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool DoGoBack();
         
         [global::System.Runtime.InteropServices.DispId(7)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool DoGoForward();
         
         /// <summary>
@@ -48,26 +55,32 @@ namespace Acrobat
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(8)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetAVDoc();
         
         [global::System.Runtime.InteropServices.DispId(9)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetPage();
         
         [global::System.Runtime.InteropServices.DispId(10)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetDoc();
         
         [global::System.Runtime.InteropServices.DispId(11)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int GetZoom();
         
         /// <summary>
         /// Returned as a short, so cast it to AVZoomType to compare with the named values.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(12)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetZoomType();
         
         [global::System.Runtime.InteropServices.DispId(13)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int GetPageNum();
         
         /// <summary>
@@ -76,14 +89,17 @@ namespace Acrobat
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(14)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object PointToDevice([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object point);
         
         [global::System.Runtime.InteropServices.DispId(15)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object DevicePointToPage([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object point);
         
         [global::System.Runtime.InteropServices.DispId(16)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetAperture();
     }
 }

@@ -19,6 +19,7 @@ namespace Acrobat
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(498)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object Application();
         
         /// <summary>
@@ -26,6 +27,7 @@ namespace Acrobat
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(497)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object Document();
     }
 }

@@ -17,15 +17,19 @@ namespace Acrobat
         /// HRESULT from any method throws, while false is the call's own negative result.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(1)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Exit();
         
         [global::System.Runtime.InteropServices.DispId(2)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Hide();
         
         [global::System.Runtime.InteropServices.DispId(3)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Show();
         
         [global::System.Runtime.InteropServices.DispId(4)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool CloseAllDocs();
         
         /// <summary>
@@ -33,34 +37,43 @@ namespace Acrobat
         /// at compile time.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(5)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool MenuItemExecute([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szMenuItemName);
         
         [global::System.Runtime.InteropServices.DispId(6)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetActiveTool();
         
         /// <summary>
         /// bPersistent is an int flag, so pass 0 or non-zero rather than a bool.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(7)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetActiveTool([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szButtonName, [global::System.Runtime.InteropServices.InAttribute()] int bPersistent);
         
         [global::System.Runtime.InteropServices.DispId(8)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool ToolButtonRemove([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szButtonName);
         
         [global::System.Runtime.InteropServices.DispId(9)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool ToolButtonIsEnabled([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szButtonName);
         
         [global::System.Runtime.InteropServices.DispId(10)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool MenuItemRemove([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szMenuItemName);
         
         [global::System.Runtime.InteropServices.DispId(11)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool MenuItemIsEnabled([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szMenuItemName);
         
         [global::System.Runtime.InteropServices.DispId(12)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool MenuItemIsMarked([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szMenuItemName);
         
         [global::System.Runtime.InteropServices.DispId(13)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int GetNumAVDocs();
         
         /// <summary>
@@ -69,23 +82,28 @@ namespace Acrobat
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(14)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetAVDoc([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
         
         [global::System.Runtime.InteropServices.DispId(15)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetActiveDoc();
         
         [global::System.Runtime.InteropServices.DispId(16)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetLanguage();
         
         /// <summary>
         /// Lock and UnlockEx each take a name string, while Unlock takes none.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(17)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Lock([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szLockedBy);
         
         [global::System.Runtime.InteropServices.DispId(18)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Unlock();
         
         /// <summary>
@@ -94,6 +112,7 @@ namespace Acrobat
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(19)]
         [global::System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetPreference([global::System.Runtime.InteropServices.InAttribute()] short nType, [global::System.Runtime.InteropServices.InAttribute()] int lValue);
         
         /// <summary>
@@ -101,31 +120,38 @@ namespace Acrobat
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(20)]
         [global::System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int GetPreference([global::System.Runtime.InteropServices.InAttribute()] short nType);
         
         /// <summary>
         /// Maximize, Minimize and Restore take int flags that follow the 0 or non-zero convention.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(21)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Maximize([global::System.Runtime.InteropServices.InAttribute()] int vbMaximize);
         
         /// <summary>
         /// Rectangles cross as IDispatch objects in both SetFrame and GetFrame.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(22)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetFrame([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pRect);
         
         [global::System.Runtime.InteropServices.DispId(23)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetFrame();
         
         [global::System.Runtime.InteropServices.DispId(24)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Minimize([global::System.Runtime.InteropServices.InAttribute()] int vbMinimize);
         
         [global::System.Runtime.InteropServices.DispId(25)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Restore([global::System.Runtime.InteropServices.InAttribute()] int vbRestore);
         
         [global::System.Runtime.InteropServices.DispId(26)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool UnlockEx([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string sLockedBy);
         
         /// <summary>
@@ -133,6 +159,7 @@ namespace Acrobat
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(27)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetInterface([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string name);
         
         /// <summary>
@@ -140,6 +167,7 @@ namespace Acrobat
         /// call.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(28)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetPreferenceEx([global::System.Runtime.InteropServices.InAttribute()] short nType, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] ref object val);
         
         /// <summary>
@@ -148,6 +176,7 @@ namespace Acrobat
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(29)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object GetPreferenceEx([global::System.Runtime.InteropServices.InAttribute()] short nType);
     }
 }

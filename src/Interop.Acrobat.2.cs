@@ -5,6 +5,421 @@ namespace Acrobat
     
     
     /// <summary>
+    /// Coclass interface: new AcroApp() creates AcroAppClass.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("3494D24A-0A00-4394-B60E-F21E23BD47C3")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroAppClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface AcroApp : CAcroApp
+    {
+    }
+    
+    /// <summary>
+    /// Coclass interface: new AcroAVDoc() creates AcroAVDocClass.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("D41912E0-D5FF-42ED-AE3B-80A2E06D5DBE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroAVDocClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface AcroAVDoc : CAcroAVDoc
+    {
+    }
+    
+    /// <summary>
+    /// Coclass interface: new AcroAVPageView() creates AcroAVPageViewClass.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("BE070659-08EC-43B9-B1B8-1251ED79D2EC")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroAVPageViewClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface AcroAVPageView : CAcroAVPageView
+    {
+    }
+    
+    /// <summary>
+    /// Coclass interface: new AcroAXDoc() creates AcroAXDocClass.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("08A9E040-9A9C-4F42-B5F5-2029B8F17E1D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroAXDocClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface AcroAXDoc : IAcroAXDoc, _AcroAXDocEventSink_Event
+    {
+    }
+    
+    /// <summary>
+    /// Dual interface of the application, in AcroAppClass's member order.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("3494D24A-0A00-4394-B60E-F21E23BD47C3")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    public interface CAcroApp
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Exit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Hide();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Show();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool CloseAllDocs();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool MenuItemExecute([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szMenuItemName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        string GetActiveTool();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetActiveTool([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szButtonName, [System.Runtime.InteropServices.InAttribute()] int bPersistent);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ToolButtonRemove([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szButtonName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ToolButtonIsEnabled([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szButtonName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool MenuItemRemove([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szMenuItemName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool MenuItemIsEnabled([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szMenuItemName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool MenuItemIsMarked([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szMenuItemName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int GetNumAVDocs();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object GetAVDoc([System.Runtime.InteropServices.InAttribute()] int lIndex);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object GetActiveDoc();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        string GetLanguage();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Lock([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szLockedBy);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Unlock();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetPreference([System.Runtime.InteropServices.InAttribute()] short nType, [System.Runtime.InteropServices.InAttribute()] int lValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int GetPreference([System.Runtime.InteropServices.InAttribute()] short nType);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Maximize([System.Runtime.InteropServices.InAttribute()] int vbMaximize);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetFrame([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pRect);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object GetFrame();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Minimize([System.Runtime.InteropServices.InAttribute()] int vbMinimize);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Restore([System.Runtime.InteropServices.InAttribute()] int vbRestore);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool UnlockEx([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string sLockedBy);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object GetInterface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string name);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetPreferenceEx([System.Runtime.InteropServices.InAttribute()] short nType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object val);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object GetPreferenceEx([System.Runtime.InteropServices.InAttribute()] short nType);
+    }
+    
+    /// <summary>
+    /// Dual interface of a document view, in AcroAVDocClass's member order.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("D41912E0-D5FF-42ED-AE3B-80A2E06D5DBE")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    public interface CAcroAVDoc
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Open([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szFullPath, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szTempTitle);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object GetPDDoc();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object GetAVPageView();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetViewMode([System.Runtime.InteropServices.InAttribute()] int nType);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool FindText([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szText, [System.Runtime.InteropServices.InAttribute()] int bCaseSensitive, [System.Runtime.InteropServices.InAttribute()] int bWholeWordsOnly, [System.Runtime.InteropServices.InAttribute()] int bReset);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Close([System.Runtime.InteropServices.InAttribute()] int bNoSave);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int GetViewMode();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool PrintPages([System.Runtime.InteropServices.InAttribute()] int nFirstPage, [System.Runtime.InteropServices.InAttribute()] int nLastPage, [System.Runtime.InteropServices.InAttribute()] int nPSLevel, [System.Runtime.InteropServices.InAttribute()] int bBinaryOk, [System.Runtime.InteropServices.InAttribute()] int bShrinkToFit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ClearSelection();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool BringToFront();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        string GetTitle();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Maximize([System.Runtime.InteropServices.InAttribute()] int vbMaximize);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetTitle([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szTitle);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool OpenInWindow([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szFullPath, [System.Runtime.InteropServices.InAttribute()] short hWnd);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetTextSelection([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object iAcroPDTextSelect);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ShowTextSelect();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetFrame([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object rect);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object GetFrame();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool IsValid();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool OpenInWindowEx([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szFullPath, [System.Runtime.InteropServices.InAttribute()] int hWnd, [System.Runtime.InteropServices.InAttribute()] int openFlgs, [System.Runtime.InteropServices.InAttribute()] int UseOpenParams, [System.Runtime.InteropServices.InAttribute()] int pgNum, [System.Runtime.InteropServices.InAttribute()] short pageMode, [System.Runtime.InteropServices.InAttribute()] short ZoomType, [System.Runtime.InteropServices.InAttribute()] int Zoom, [System.Runtime.InteropServices.InAttribute()] short Top, [System.Runtime.InteropServices.InAttribute()] short Left);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool PrintPagesSilent([System.Runtime.InteropServices.InAttribute()] int nFirstPage, [System.Runtime.InteropServices.InAttribute()] int nLastPage, [System.Runtime.InteropServices.InAttribute()] int nPSLevel, [System.Runtime.InteropServices.InAttribute()] int bBinaryOk, [System.Runtime.InteropServices.InAttribute()] int bShrinkToFit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool PrintPagesEx([System.Runtime.InteropServices.InAttribute()] int nFirstPage, [System.Runtime.InteropServices.InAttribute()] int nLastPage, [System.Runtime.InteropServices.InAttribute()] int nPSLevel, [System.Runtime.InteropServices.InAttribute()] int bBinaryOk, [System.Runtime.InteropServices.InAttribute()] int bShrinkToFit, [System.Runtime.InteropServices.InAttribute()] int bReverse, [System.Runtime.InteropServices.InAttribute()] int bFarEastFontOpt, [System.Runtime.InteropServices.InAttribute()] int bEmitHalftones, [System.Runtime.InteropServices.InAttribute()] int iPageOption);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool PrintPagesSilentEx([System.Runtime.InteropServices.InAttribute()] int nFirstPage, [System.Runtime.InteropServices.InAttribute()] int nLastPage, [System.Runtime.InteropServices.InAttribute()] int nPSLevel, [System.Runtime.InteropServices.InAttribute()] int bBinaryOk, [System.Runtime.InteropServices.InAttribute()] int bShrinkToFit, [System.Runtime.InteropServices.InAttribute()] int bReverse, [System.Runtime.InteropServices.InAttribute()] int bFarEastFontOpt, [System.Runtime.InteropServices.InAttribute()] int bEmitHalftones, [System.Runtime.InteropServices.InAttribute()] int iPageOption);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object GetParentPDDoc();
+    }
+    
+    /// <summary>
+    /// Dual interface of a page view, in AcroAVPageViewClass's member order.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("BE070659-08EC-43B9-B1B8-1251ED79D2EC")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    public interface CAcroAVPageView
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool GoTo([System.Runtime.InteropServices.InAttribute()] int nPage);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ZoomTo([System.Runtime.InteropServices.InAttribute()] short nType, [System.Runtime.InteropServices.InAttribute()] short nScale);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ScrollTo([System.Runtime.InteropServices.InAttribute()] short nX, [System.Runtime.InteropServices.InAttribute()] short nY);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ReadPageUp();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ReadPageDown();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool DoGoBack();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool DoGoForward();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object GetAVDoc();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object GetPage();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object GetDoc();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int GetZoom();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetZoomType();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int GetPageNum();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object PointToDevice([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object point);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object DevicePointToPage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object point);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object GetAperture();
+    }
+    
+    /// <summary>
     /// Dual COM interface: TypeLibType 4288 is FDispatchable | FDual | FNonExtensible. With no
     /// InterfaceType attribute, ComImport defaults to dual, so calls bind through the vtable in
     /// declaration order. Reordering, inserting or removing members shifts every later slot and
@@ -527,6 +942,18 @@ namespace Acrobat
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Stop();
+    }
+    
+    /// <summary>
+    /// Event interface for _AcroAXDocEventSink: _AcroAXDocEventSink_EventProvider connects its
+    /// handlers to the object's connection point.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_AcroAXDocEventSink), typeof(_AcroAXDocEventSink_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _AcroAXDocEventSink_Event
+    {
+        event _AcroAXDocEventSink_StopEventHandler Stop;
     }
     
     /// <summary>
