@@ -42,6 +42,12 @@ namespace ViewerServer
         internal List<Line> Lines = new List<Line>();
         internal List<Annot> Annots = new List<Annot>();
 
+        /// <summary>The crop box in the order /CropBox writes it: left, bottom, right, top.</summary>
+        internal void CropTo(Rect r)
+        {
+            Crop = new double[] { r.Left, r.Bottom, r.Right, r.Top };
+        }
+
         internal PageModel Copy()
         {
             PageModel copy = (PageModel)MemberwiseClone();
@@ -385,7 +391,7 @@ namespace ViewerServer
                 return false;
             for (int i = startPage; i <= endPage; i++)
                 if (oddOrEvenPagesOnly == 0 || (i % 2 == 0) == (oddOrEvenPagesOnly == 1))
-                    Pages[i].Crop = new double[] { r.Left, r.Bottom, r.Right, r.Top };
+                    Pages[i].CropTo(r);
             return Edited();
         }
 
@@ -476,7 +482,7 @@ namespace ViewerServer
             Rect r = Server.Own<Rect>(rect);
             if (r == null || GetNumber() < 0)
                 return false;
-            page.Crop = new double[] { r.Left, r.Bottom, r.Right, r.Top };
+            page.CropTo(r);
             return doc.Edited();
         }
     }
