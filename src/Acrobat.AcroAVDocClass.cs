@@ -47,8 +47,8 @@ namespace Acrobat
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("72498821-3203-101B-B02E-04021C009402")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AcroAVDocClass : CAcroAVDoc, AcroAVDoc
     {
         
@@ -128,11 +128,11 @@ namespace Acrobat
         public virtual extern bool SetTitle([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szTitle);
         
         /// <summary>
-        /// Flag 64 marks this member as hidden in the type library. Its window handle is a 16-bit
+        /// FHidden marks this member as hidden in the type library. Its window handle is a 16-bit
         /// short, while OpenInWindowEx takes an int.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(14)]
-        [global::System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool OpenInWindow([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string szFullPath, [global::System.Runtime.InteropServices.InAttribute()] short hWnd);
         

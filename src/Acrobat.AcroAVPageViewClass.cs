@@ -6,7 +6,7 @@ namespace Acrobat
     ///AcroAVPageViewClass
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("E0E2408B-F751-4C49-8543-A11266600EB6")]
     public class AcroAVPageViewClass : CAcroAVPageView, AcroAVPageView
     {

@@ -7,8 +7,8 @@ namespace Acrobat
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("B801CA65-A1FC-11D0-85AD-444553540000")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("Acrobat._AcroAXDocEventSink\0\0")]
     public partial class AcroAXDocClass : IAcroAXDoc, AcroAXDoc, _AcroAXDocEventSink_Event
     {

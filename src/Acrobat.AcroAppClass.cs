@@ -6,8 +6,8 @@ namespace Acrobat
     ///AcroAppClass
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("85DE1C45-2C66-101B-B02E-04021C009402")]
     public class AcroAppClass : CAcroApp, AcroApp
     {
@@ -107,11 +107,11 @@ namespace Acrobat
         public virtual extern bool Unlock();
         
         /// <summary>
-        /// Flag 64 hides this member in the type library, and the preference is chosen by a 16-bit
+        /// FHidden hides this member in the type library, and the preference is chosen by a 16-bit
         /// id with an int value.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(19)]
-        [global::System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetPreference([global::System.Runtime.InteropServices.InAttribute()] short nType, [global::System.Runtime.InteropServices.InAttribute()] int lValue);
         
@@ -119,7 +119,7 @@ namespace Acrobat
         /// Hidden like SetPreference, this returns the int value for a 16-bit preference id.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(20)]
-        [global::System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int GetPreference([global::System.Runtime.InteropServices.InAttribute()] short nType);
         

@@ -49,7 +49,7 @@ namespace Acrobat
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("3494D24A-0A00-4394-B60E-F21E23BD47C3")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface CAcroApp
     {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -144,13 +144,13 @@ namespace Acrobat
         
         [System.Runtime.InteropServices.DispIdAttribute(19)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool SetPreference([System.Runtime.InteropServices.InAttribute()] short nType, [System.Runtime.InteropServices.InAttribute()] int lValue);
         
         [System.Runtime.InteropServices.DispIdAttribute(20)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         int GetPreference([System.Runtime.InteropServices.InAttribute()] short nType);
         
@@ -205,7 +205,7 @@ namespace Acrobat
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("D41912E0-D5FF-42ED-AE3B-80A2E06D5DBE")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface CAcroAVDoc
     {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -275,7 +275,7 @@ namespace Acrobat
         
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool OpenInWindow([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szFullPath, [System.Runtime.InteropServices.InAttribute()] short hWnd);
         
@@ -335,7 +335,7 @@ namespace Acrobat
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("BE070659-08EC-43B9-B1B8-1251ED79D2EC")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface CAcroAVPageView
     {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -420,14 +420,14 @@ namespace Acrobat
     }
     
     /// <summary>
-    /// Dual COM interface: TypeLibType 4288 is FDispatchable | FDual | FNonExtensible. With no
+    /// Dual COM interface. With no
     /// InterfaceType attribute, ComImport defaults to dual, so calls bind through the vtable in
     /// declaration order. Reordering, inserting or removing members shifts every later slot and
     /// calls the wrong native method.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("9B4CD3F1-4981-101B-9CA8-9240CE2738AE")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface CAcroPDBookmark
     {
         /// <summary>
@@ -476,7 +476,7 @@ namespace Acrobat
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("9B4CD3E7-4981-101B-9CA8-9240CE2738AE")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface CAcroPDDoc
     {
         /// <summary>
@@ -642,13 +642,13 @@ namespace Acrobat
         bool ClearFlags([System.Runtime.InteropServices.InAttribute()] int nFlags);
         
         /// <summary>
-        /// TypeLibFunc 64 marks this method hidden (FHidden) in the type library. It stays callable
+        /// FHidden marks this method hidden in the type library. It stays callable
         /// and keeps its vtable slot. viewMode is a short that takes PDViewMode values cast down.
         /// Magnification is passed as a string, not a number.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(25)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool SetOpenInfo([System.Runtime.InteropServices.InAttribute()] int pgNum, [System.Runtime.InteropServices.InAttribute()] short viewMode, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string magnification);
         
@@ -676,7 +676,7 @@ namespace Acrobat
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("9B4CD3EA-4981-101B-9CA8-9240CE2738AE")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface CAcroPDPage
     {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -793,7 +793,7 @@ namespace Acrobat
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("9B4CD3EF-4981-101B-9CA8-9240CE2738AE")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface CAcroPDTextSelect
     {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -831,7 +831,7 @@ namespace Acrobat
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("08A9E040-9A9C-4F42-B5F5-2029B8F17E1D")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IAcroAXDoc
     {
         [System.Runtime.InteropServices.DispIdAttribute(498)]
@@ -846,13 +846,13 @@ namespace Acrobat
     }
     
     /// <summary>
-    /// InterfaceType 1 is InterfaceIsIUnknown, so this interface has no IDispatch and is
-    /// vtable-only. TypeLibType 16 marks it hidden.
+    /// InterfaceIsIUnknown: this interface has no IDispatch and is
+    /// vtable-only. FHidden marks it hidden.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("5781DED0-FB8B-11D3-9A92-005004A56D53")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public interface IProvideESData
     {
         /// <summary>
@@ -927,12 +927,12 @@ namespace Acrobat
     }
     
     /// <summary>
-    /// InterfaceType 2 is InterfaceIsIDispatch, so events arrive by DispId through Invoke, not by
-    /// vtable slot. TypeLibType 4096 is FDispatchable.
+    /// InterfaceIsIDispatch: events arrive by DispId through Invoke, not by
+    /// vtable slot.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("2DEA7885-1846-411F-A41E-017A8FD778FF")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _AcroAXDocEventSink
     {
@@ -949,7 +949,7 @@ namespace Acrobat
     /// handlers to the object's connection point.
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_AcroAXDocEventSink), typeof(_AcroAXDocEventSink_EventProvider))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface _AcroAXDocEventSink_Event
     {
