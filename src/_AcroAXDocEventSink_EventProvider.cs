@@ -14,10 +14,8 @@ namespace Acrobat
         private IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            IConnectionPoint ppCP = null;
-            Guid riid = new Guid(new byte[] { 0x85, 120, 0xea, 0x2d, 0x46, 0x18, 0x1f, 0x41, 0xa4, 30, 1, 0x7a, 0x8f, 0xd7, 120, 0xff });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint)ppCP;
+            Guid riid = typeof(_AcroAXDocEventSink).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -39,11 +37,9 @@ namespace Acrobat
                         this.Init();
                     }
                     _AcroAXDocEventSink_SinkHelper helper = new _AcroAXDocEventSink_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                     // Unadvise needs the cookie from Advise to detach this same sink, so it is
                     // kept on the helper.
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_StopDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
