@@ -17,9 +17,9 @@ namespace Acrobat
         public void Stop()
         {
             // With no handler attached, the notification is dropped rather than throwing.
-            if ((m_StopDelegate != null))
+            if (m_StopDelegate != null)
             {
-                m_StopDelegate(); return;
+                m_StopDelegate();
             }
         }
         
