@@ -69,12 +69,12 @@ namespace Acrobat
         [global::System.Runtime.InteropServices.DispId(2)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern global::System.Object GetPDDoc();
+        public virtual extern object GetPDDoc();
         
         [global::System.Runtime.InteropServices.DispId(3)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern global::System.Object GetAVPageView();
+        public virtual extern object GetAVPageView();
         
         [global::System.Runtime.InteropServices.DispId(4)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
